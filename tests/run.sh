@@ -40,6 +40,8 @@ check "sign-in sets the auth cookie" has post "Set-Cookie: .MONOAUTH="
 curl -s -D "$tmp/greet" -o "$tmp/greetbody" -b "$tmp/jar" "$site/Default.aspx"
 check "greeting as utf-8" has greet "Content-Type: text/html; charset=utf-8"
 check "greets the user" has greetbody "Привет, alice!"
+curl -s -o "$tmp/users" -b "$tmp/jar" "$site/users.xml"
+check "a signed-in user reads no other's password in users.xml" hasnt users "builder"
 
 # each try is "name password", split into login's two arguments; "alice " has an empty password
 for try in "alice nonsense" "nobody wonderland" "alice "; do

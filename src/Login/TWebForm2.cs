@@ -37,8 +37,10 @@ namespace Login
 					System.Data.DataRow[] fEmployeeRows = ds.Tables[0].Select(String.Format("name='{0}'",tbUserName.Text.Replace("'", "''")));
 					if(fEmployeeRows.Length > 0)  
 					{
-						string buf = fEmployeeRows[0]["password"] as string;
-						if (buf == tbPassword.Text) 
+						string[] buf = (fEmployeeRows[0]["password"] as string).Split(':');
+						byte[] hash = new System.Security.Cryptography.Rfc2898DeriveBytes(tbPassword.Text,
+							Convert.FromBase64String(buf[0]), 100000, System.Security.Cryptography.HashAlgorithmName.SHA256).GetBytes(32);
+						if (buf[1] == Convert.ToBase64String(hash)) 
 						{
 							System.Web.Security.FormsAuthentication.RedirectFromLoginPage(tbUserName.Text, false);
 						}
