@@ -34,13 +34,13 @@ namespace Login
 					System.Data.DataSet ds = new System.Data.DataSet();
 					System.IO.StreamReader sr  = new System.IO.StreamReader(textFS);
 					ds.ReadXml(sr);
-					System.Data.DataRow[] fEmployeeRows = ds.Tables[0].Select(String.Format("name='{0}'",tbUserName.Text.Replace("'", "''")));
-					if(fEmployeeRows.Length > 0)  
+					System.Data.DataRow[] userRows = ds.Tables[0].Select(String.Format("name='{0}'",tbUserName.Text.Replace("'", "''")));
+					if(userRows.Length > 0)  
 					{
-						string[] buf = (fEmployeeRows[0]["password"] as string).Split(':');
+						string[] saltAndHash = (userRows[0]["password"] as string).Split(':');
 						byte[] hash = new System.Security.Cryptography.Rfc2898DeriveBytes(tbPassword.Text,
-							Convert.FromBase64String(buf[0]), 100000, System.Security.Cryptography.HashAlgorithmName.SHA256).GetBytes(32);
-						if (buf[1] == Convert.ToBase64String(hash)) 
+							Convert.FromBase64String(saltAndHash[0]), 100000, System.Security.Cryptography.HashAlgorithmName.SHA256).GetBytes(32);
+						if (saltAndHash[1] == Convert.ToBase64String(hash)) 
 						{
 							System.Web.Security.FormsAuthentication.RedirectFromLoginPage(tbUserName.Text, false);
 						}
