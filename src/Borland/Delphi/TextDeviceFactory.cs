@@ -50,8 +50,7 @@ namespace Borland.Delphi
 			t.Reader = null; // unbind
 			t.Writer = null;
 			t.Mode = ModeClosed; // mark as closed
-			int Result = 0;
-			return Result;
+			return 0;
 		}
 
 		static TextDeviceFactory()
