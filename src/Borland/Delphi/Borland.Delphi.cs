@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Borland.Delphi
 {
 [TSubrange]
-[TInt32Subrange(-2147483648, 2147483647, typeof(ByteBool))]
+[TInt32Subrange(int.MinValue, int.MaxValue, typeof(ByteBool))]
 public enum ByteBool : sbyte
 {
   MinValue = 0,
@@ -37,7 +37,7 @@ public enum TTextLineBreakStyle : byte
   tlbsLF = 0,
   tlbsCRLF = 1,
 }
-[TInt32Subrange(-2147483648, 2147483647, typeof(WordBool))]
+[TInt32Subrange(int.MinValue, int.MaxValue, typeof(WordBool))]
 [TSubrange]
 public enum WordBool : short
 {
